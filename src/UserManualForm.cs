@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace WebWatch {
+	public partial class UserManualForm : Form {
+		//----------------------------------------------------------------
+		public UserManualForm() {
+			InitializeComponent();
+		}
+	}
+}
