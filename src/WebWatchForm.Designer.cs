@@ -257,7 +257,7 @@ partial class WebWatchForm {
 		this.stopMenu.Name = "stopMenu";
 		this.stopMenu.Size = new System.Drawing.Size(45, 24);
 		this.stopMenu.Text = "Stop";
-		this.stopMenu.ToolTipText = "Start Monitoring";
+		this.stopMenu.ToolTipText = "Stop Monitoring";
 		this.stopMenu.Click += new System.EventHandler(this.OnStopClick);
 		// 
 		// standbyToolStripMenuItem

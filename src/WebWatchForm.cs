@@ -95,9 +95,6 @@ namespace WebWatch {
 				response.Close();
 			} catch (WebException e) {
 				MessageBox.Show(e.ToString(), "Web Watch - Web Request Error");
-				// The error is shown and then rethrown, so the caller, the form load or a timer
-				// tick, sees the failure too.
-				throw;
 			}
 		}
 		//----------------------------------------------------------------
