@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.IO;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Media;
@@ -203,9 +204,9 @@ namespace WebWatch {
 							i = str.IndexOf(">");
 							if (i >= 0) {
 								strBuf = str.Substring(i + 1, 4); // Lose the pattern "n.n</a></td>"
-								price = (float)Convert.ToDouble(strBuf);
+								price = (float)Convert.ToDouble(strBuf, CultureInfo.InvariantCulture);
 							} else
-								price = (float)Convert.ToDouble(str);
+								price = (float)Convert.ToDouble(str, CultureInfo.InvariantCulture);
 							bRet = true;
 						}
 						bfound = false;

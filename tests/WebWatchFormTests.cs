@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -170,6 +171,15 @@ namespace WebWatch.Tests {
 				Assert.Equal(station[2], Text(form, "companyTextBox"));
 				Assert.Contains("location:" + station[0], Data());
 				Assert.Equal("company:" + station[2], Data().Last());
+			}
+			// A locale with a decimal comma still reads the page's "99.9" as 99.9
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try {
+				Tick(form);
+				Assert.Equal(99.9f, form.PriceCurrent);
+			} finally {
+				Thread.CurrentThread.CurrentCulture = culture;
 			}
 		}
 		//----------------------------------------------------------------
