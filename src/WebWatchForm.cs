@@ -75,7 +75,7 @@ namespace WebWatch {
 		}
 		//----------------------------------------------------------------
 		public void ReadHtmlSrc(string url) {
-			HttpWebResponse response;
+			HttpWebResponse response = null;
 			Stream dataStream;
 			StreamReader reader;
 			string line;
@@ -94,8 +94,12 @@ namespace WebWatch {
 				reader.Close();
 				dataStream.Close();
 				response.Close();
-			} catch (WebException e) {
+			} catch (Exception e) when (e is WebException || e is IOException) {
 				MessageBox.Show(e.ToString(), "Web Watch - Web Request Error");
+			} finally {
+				// Closing the response closes its stream and frees the connection after an error too
+				if (response != null)
+					response.Close();
 			}
 		}
 		//----------------------------------------------------------------
