@@ -18,7 +18,7 @@ namespace WebWatch {
 		// Web page interval in seconds
 		private const int WEB_INTERVAL = 60;
 		// Timer tick interval in milli-seconds
-		private const int TS = 200;
+		private const int TIMER_INTERVAL = 200;
 		// Watch price to notify
 		private float priceReport;
 		// Latest gas price
@@ -235,10 +235,10 @@ namespace WebWatch {
 		// Call-back for timer
 		private void OnTimerTick(object sender, EventArgs e) {
 			count++;
-			// The timer ticks every TS = 200 ms, so 60000 / 200 = 300 ticks make one minute. The
-			// page is re-read on every 300th tick, and count starts at 0, so the first re-read
-			// comes about 60 s after start.
-			if (count % (60000 / TS) == 0) { // 60 sec
+			// The timer ticks every TIMER_INTERVAL = 200 ms, so WEB_INTERVAL * 1000 / 200 = 300
+			// ticks make one minute. The page is re-read on every 300th tick, and count starts at
+			// 0, so the first re-read comes about 60 s after start.
+			if (count % (WEB_INTERVAL * 1000 / TIMER_INTERVAL) == 0) { // 60 sec
 				ReadHtmlSrc(INIT_URL);
 				count = 0;
 			}
@@ -301,7 +301,7 @@ namespace WebWatch {
 			urlDB.AddLast(url); // Init it with the initial url
 			currentUrl = urlDB.Last;
 			// Set timer interval to imitate 60 sec period in real time.
-			timer1.Interval = TS;
+			timer1.Interval = TIMER_INTERVAL;
 			// Fetch web pages
 			webBrowser.Navigate(INIT_URL);
 			// Must exist before ReadHtmlSrc, which clears it first.
