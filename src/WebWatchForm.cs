@@ -310,29 +310,29 @@ namespace WebWatch {
 			GetLocationList("", ref locationsComboBox);
 			// Read data file
 			if (File.Exists(DATA_FILE)) {
-				using (StreamReader dataStream = new StreamReader(DATA_FILE)) {
-					string strPrice;
-					while ((strPrice = dataStream.ReadLine()) != null) {
-						if (strPrice == "show")
+				using (StreamReader reader = new StreamReader(DATA_FILE)) {
+					string line;
+					while ((line = reader.ReadLine()) != null) {
+						if (line == "show")
 							bShow = true;
-						else if (strPrice == "hide")
+						else if (line == "hide")
 							bShow = false;
-						else if (strPrice == "monitoring")
+						else if (line == "monitoring")
 							bPause = false;
-						else if (strPrice == "stopped")
+						else if (line == "stopped")
 							bPause = true;
-						else if (strPrice.IndexOf("city:") >= 0)
-							city = strPrice.Substring(5, strPrice.Length - 5);
-						else if (strPrice.IndexOf("location:") >= 0)
-							location = strPrice.Substring(9, strPrice.Length - 9);
-						else if (strPrice.IndexOf("company:") >= 0)
-							company = strPrice.Substring(8, strPrice.Length - 8);
+						else if (line.IndexOf("city:") >= 0)
+							city = line.Substring(5, line.Length - 5);
+						else if (line.IndexOf("location:") >= 0)
+							location = line.Substring(9, line.Length - 9);
+						else if (line.IndexOf("company:") >= 0)
+							company = line.Substring(8, line.Length - 8);
 						else {
-							priceReport = (float)Convert.ToDouble(strPrice);
+							priceReport = (float)Convert.ToDouble(line);
 							bSet = true;
 						}
 					}
-					dataStream.Close();
+					reader.Close();
 				}
 			}
 			cityComboBox.Text = city;
