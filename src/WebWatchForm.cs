@@ -86,7 +86,7 @@ namespace WebWatch {
 				request.Credentials = CredentialCache.DefaultCredentials;
 				response = (HttpWebResponse)request.GetResponse();
 				dataStream = response.GetResponseStream();
-				reader = new System.IO.StreamReader(dataStream);
+				reader = new StreamReader(dataStream);
 				while (reader.EndOfStream == false) {
 					line = reader.ReadLine();
 					htmlSrc.AddLast(line);
@@ -104,7 +104,7 @@ namespace WebWatch {
 		}
 		//----------------------------------------------------------------
 		private bool GetGasCompany(string stationName, ref string company) {
-			int idx = 0, len;
+			int idx = 0;
 			bool bRet = false;
 			company = "";
 			if (stationName == "")
@@ -115,7 +115,6 @@ namespace WebWatch {
 			// "PStation" line, so it never reads into the previous station's block.
 			for (LinkedListNode<string> node = htmlSrc.Last; node != null; node = node.Previous) {
 				string line = node.Value;
-				len = line.Length;
 				if (!bfound) {
 					idx = line.IndexOf(stationName);
 					if (idx >= 0)
@@ -272,13 +271,10 @@ namespace WebWatch {
 			GetGasCompany(locationsComboBox.Text, ref company);
 			companyTextBox.Text = company;
 			// Keeps the tray menu check marks in step with bPause, whichever menu changed it.
-			startMonitoringItem.Checked = bPause ? false : true;
-			stopMonitoringItem.Checked = bPause ? true : false;
+			startMonitoringItem.Checked = !bPause;
+			stopMonitoringItem.Checked = bPause;
 
-			DateTime dt = DateTime.Now;
-			dt.ToLocalTime();
-			string strTime = dt.ToShortTimeString();
-			timeTextBox.Text = strTime;
+			timeTextBox.Text = DateTime.Now.ToShortTimeString();
 		}
 		//----------------------------------------------------------------
 		// Initial event for window activation
