@@ -43,7 +43,7 @@ partial class WebWatchForm {
 		this.nextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
 		this.setPriceMenu = new System.Windows.Forms.ToolStripMenuItem();
-		this.startMenue = new System.Windows.Forms.ToolStripMenuItem();
+		this.startMenu = new System.Windows.Forms.ToolStripMenuItem();
 		this.stopMenu = new System.Windows.Forms.ToolStripMenuItem();
 		this.standbyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -190,7 +190,7 @@ partial class WebWatchForm {
 		this.menuStrip1.AutoSize = false;
 		this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
 		this.menuStrip1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-		this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.webMenu, this.previousMenu, this.nextToolStripMenuItem, this.toolStripMenuItem6, this.setPriceMenu, this.startMenue, this.stopMenu, this.standbyToolStripMenuItem, this.exitToolStripMenuItem, this.toolStripMenuItem4, this.toolStripMenuItem3, this.clearToolStripMenuItem1, this.toolStripMenuItem7, this.helpToolStripMenuItem});
+		this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.webMenu, this.previousMenu, this.nextToolStripMenuItem, this.toolStripMenuItem6, this.setPriceMenu, this.startMenu, this.stopMenu, this.standbyToolStripMenuItem, this.exitToolStripMenuItem, this.toolStripMenuItem4, this.toolStripMenuItem3, this.clearToolStripMenuItem1, this.toolStripMenuItem7, this.helpToolStripMenuItem});
 		this.menuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
 		this.menuStrip1.Location = new System.Drawing.Point(19, 68);
 		this.menuStrip1.Name = "menuStrip1";
@@ -240,15 +240,15 @@ partial class WebWatchForm {
 		this.setPriceMenu.ToolTipText = "Set a Price to Notify";
 		this.setPriceMenu.Click += new System.EventHandler(this.setPriceMenu_Click);
 		// 
-		// startMenue
+		// startMenu
 		// 
-		this.startMenue.AutoToolTip = true;
-		this.startMenue.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-		this.startMenue.Name = "startMenue";
-		this.startMenue.Size = new System.Drawing.Size(48, 24);
-		this.startMenue.Text = "Start";
-		this.startMenue.ToolTipText = "Start Monitoring";
-		this.startMenue.Click += new System.EventHandler(this.OnStartClick);
+		this.startMenu.AutoToolTip = true;
+		this.startMenu.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+		this.startMenu.Name = "startMenu";
+		this.startMenu.Size = new System.Drawing.Size(48, 24);
+		this.startMenu.Text = "Start";
+		this.startMenu.ToolTipText = "Start Monitoring";
+		this.startMenu.Click += new System.EventHandler(this.OnStartClick);
 		// 
 		// stopMenu
 		// 
@@ -639,7 +639,7 @@ partial class WebWatchForm {
 	private System.Windows.Forms.ToolStripMenuItem previousMenu;
 	private System.Windows.Forms.ToolStripMenuItem nextToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-	private System.Windows.Forms.ToolStripMenuItem startMenue;
+	private System.Windows.Forms.ToolStripMenuItem startMenu;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
 	private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
 }

@@ -205,7 +205,7 @@ namespace WebWatch.Tests {
 		[Fact]
 		public void StartNeedsAWatchPriceThenStartAndStopAreShownAndSaved() {
 			var form = Start();
-			Assert.Equal(new[] { NOTICE }, Boxes(() => Click(form, "startMenue")));
+			Assert.Equal(new[] { NOTICE }, Boxes(() => Click(form, "startMenu")));
 			Tick(form);
 			Assert.Equal("No price has been set to watch. Web Watch is stopped.", Text(form, "statusTextBox"));
 			form.PriceWatch = 110;
@@ -228,7 +228,7 @@ namespace WebWatch.Tests {
 			Get<ToolStripComboBox>(form, "locationsComboBox").Text = "100 Queen St W";
 			form.PriceWatch = 110;
 			form.PriceSet = true;
-			Click(form, "startMenue");
+			Click(form, "startMenu");
 			Assert.Empty(Boxes(() => Tick(form)));
 			File.WriteAllText(site.Stations, File.ReadAllText(site.Stations).Replace("129.9", "105.0"));
 			// One minute of ticks holds exactly one re-read of the page
