@@ -56,7 +56,7 @@ namespace WebWatch.Tests {
 		}
 	}
 
-	// Each job driven through the form's own handlers and the Designer's wiring
+	// Each use of the program driven through the form's own handlers and the Designer's wiring
 	public class WebWatchFormTests : IClassFixture<PriceSite>, IDisposable {
 		private const string DATA_FILE = "wwshowhide.dat";
 		private const string NOTICE = "WebWatch Notice";
