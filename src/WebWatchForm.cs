@@ -93,7 +93,6 @@ namespace WebWatch {
 				}
 				reader.Close();
 				dataStream.Close();
-				response.Close();
 			} catch (Exception e) when (e is WebException || e is IOException) {
 				MessageBox.Show(e.ToString(), "Web Watch - Web Request Error");
 			} finally {
